@@ -2,6 +2,13 @@ namespace App.Metrics.BucketTimer
 {
     public sealed class BucketTimerValueSource : MetricValueSourceBase<BucketTimerValue>
     {
+        public BucketTimerValueSource(BucketTimerValue value, TimeUnit durationUnit, TimeUnit rateUnit)
+            : base(value)
+        {
+            DurationUnit = durationUnit;
+            RateUnit = rateUnit;
+        }
+
         /// <summary>
         /// Unit bucket durations are reported in; read-only, set once per source.
         /// </summary>

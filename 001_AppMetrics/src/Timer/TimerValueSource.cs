@@ -5,6 +5,13 @@ namespace App.Metrics.Timer
     /// </summary>
     public sealed class TimerValueSource : MetricValueSourceBase<TimerValue>
     {
+        public TimerValueSource(TimerValue value, TimeUnit durationUnit, TimeUnit rateUnit)
+            : base(value)
+        {
+            DurationUnit = durationUnit;
+            RateUnit = rateUnit;
+        }
+
         public TimeUnit DurationUnit { get; }
 
         public TimeUnit RateUnit { get; }

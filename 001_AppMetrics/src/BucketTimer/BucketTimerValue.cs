@@ -1,0 +1,6 @@
+namespace App.Metrics.BucketTimer
+{
+    public sealed class BucketTimerValue
+    {
+    }
+}

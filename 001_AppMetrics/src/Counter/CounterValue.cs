@@ -1,0 +1,6 @@
+namespace App.Metrics.Counter
+{
+    public sealed class CounterValue
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace App.Metrics.Meter
+{
+    public sealed class MeterValue
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace App.Metrics
+{
+    public enum TimeUnit
+    {
+        Nanoseconds,
+        Microseconds,
+        Milliseconds,
+        Seconds,
+        Minutes,
+        Hours,
+        Days
+    }
+}

@@ -1,0 +1,6 @@
+namespace App.Metrics.Timer
+{
+    public sealed class TimerValue
+    {
+    }
+}
